@@ -17,7 +17,7 @@ namespace TorviTro.Language.Properties
 
         public static CultureInfo Culture
         {
-            get => Langs.Lang.Culture;
+            get => Lang.Culture;
             set
             {
                 if (value == null) return;
